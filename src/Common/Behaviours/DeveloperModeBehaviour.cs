@@ -1,0 +1,7 @@
+namespace Common.Behaviours
+{
+    public class DeveloperModeBehaviour : MonoBehaviourSingleton<DeveloperModeBehaviour>
+    {
+        public bool isDeveloper;
+    }
+}
